@@ -1,5 +1,5 @@
 using System;
-using System.Spatial;
+using Microsoft.Spatial;
 
 namespace VO
 {
