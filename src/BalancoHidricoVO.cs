@@ -1,5 +1,4 @@
 using System;
-using Microsoft.Spatial;
 
 namespace VO
 {
